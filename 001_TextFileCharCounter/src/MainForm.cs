@@ -32,7 +32,7 @@ namespace TextFileCharCounter
 
                     // On cancel the previous path is kept.
                     if (ofd.ShowDialog() == DialogResult.OK)
-                        this._textFilePathText.Text = ofd.FileName.ToString();
+                        this._textFilePathText.Text = ofd.FileName;
                 }
             }
             catch (Exception ex)
